@@ -1,0 +1,1 @@
+<%@ Application ClassName="SiteApplication" Inherits="ASP.global_asax" Language="C#" %>
