@@ -20,6 +20,15 @@ namespace ASP
             var engine = new PrecompiledMvcEngine(typeof(global_asax).Assembly);
             ViewEngines.Engines.Insert(0, engine);
             VirtualPathFactoryManager.RegisterVirtualPathFactory(engine);
+
+            BundleTable.Bundles.Add(new Bundle("~/bundles/gallerySap/css").Include(
+                "~/node_modules/baguettebox.js/dist/baguetteBox.css",
+                "~/node_modules/slick-carousel/slick/slick.css",
+                "~/node_modules/slick-carousel/slick/slick-theme.css"));
+            BundleTable.Bundles.Add(new Bundle("~/bundles/gallerySap/jquery").Include(
+                "~/node_modules/jquery/dist/jquery.js",
+                "~/node_modules/baguettebox.js/dist/baguetteBox.js",
+                "~/node_modules/slick-carousel/slick/slick.js"));
         }
     }
 }

@@ -8,7 +8,6 @@ namespace RazorGenerator.Mvc
     using System.IO;
     using System.Linq;
     using System.Reflection;
-    using System.Web;
     using System.Web.Mvc;
     using System.Web.WebPages;
 
@@ -30,12 +29,12 @@ namespace RazorGenerator.Mvc
 
         public bool Exists(string virtualPath)
         {
-            return _types.ContainsKey(VirtualPathUtility.ToAppRelative(virtualPath));
+            return _types.ContainsKey(virtualPath);
         }
 
         public object CreateInstance(string virtualPath)
         {
-            return Activator.CreateInstance(_types[VirtualPathUtility.ToAppRelative(virtualPath)]);
+            return Activator.CreateInstance(_types[virtualPath]);
         }
 
         protected override bool FileExists(ControllerContext controllerContext, string virtualPath)
