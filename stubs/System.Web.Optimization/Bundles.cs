@@ -14,7 +14,7 @@ namespace System.Web.Optimization
             Path = virtualPath;
         }
 
-        public string Path { get; private set; }
+        public string Path { get; }
 
         internal List<string> Files { get; } = new List<string>();
 
